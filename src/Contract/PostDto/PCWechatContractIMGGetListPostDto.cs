@@ -1,0 +1,19 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace JALNOREL.Wechat.Contract.PostDto;
+
+/// <summary>
+/// Paged contact image list. Keyword and wxid are both optional.
+/// </summary>
+public class PCWechatContractIMGGetListPostDto : GetListPostDto
+{
+    /// <summary>
+    /// 关键字查询
+    /// </summary>
+    public string? Keyword { get; set; }
+
+    /// <summary>
+    /// 关键字查询
+    /// </summary>
+    public string? wxid { get; set; }
+}
