@@ -121,6 +121,42 @@ namespace JALNOREL.Wechat.Contract
     }
 
     /// <summary>
+    /// 通用是否
+    /// </summary>
+    public enum GeneralBooleanDto
+    {
+        /// <summary>
+        /// 否
+        /// </summary>
+        [Description("否")]
+        No = 0,
+
+        /// <summary>
+        /// 是
+        /// </summary>
+        [Description("是")]
+        Yes = 1
+    }
+
+    /// <summary>
+    /// 通用状态
+    /// </summary>
+    public enum GeneralStatusDto
+    {
+        /// <summary>
+        /// 禁用
+        /// </summary>
+        [Description("禁用")]
+        Disabled = 0,
+
+        /// <summary>
+        /// 启用
+        /// </summary>
+        [Description("启用")]
+        Enabled = 1
+    }
+
+    /// <summary>
     /// 公众号任务状态
     /// </summary>
     public enum MPBombingTaskStatusDto
@@ -404,6 +440,30 @@ namespace JALNOREL.Wechat.Contract
         /// 个人 sub_openid（由子商户APPID转换得到）
         /// </summary>
         PERSONAL_SUB_OPENID = 3
+    }
+
+    /// <summary>
+    /// 用户性别：值为1时是男性，值为2时是女性，值为0时是未知
+    /// </summary>
+    public enum UserSexDto
+    {
+        /// <summary>
+        /// 未知
+        /// </summary>
+        [Description("未知")]
+        Unknown = 0,
+
+        /// <summary>
+        /// 男
+        /// </summary>
+        [Description("男")]
+        Male = 1,
+
+        /// <summary>
+        /// 女
+        /// </summary>
+        [Description("女")]
+        Female = 2
     }
 
     /// <summary>

@@ -4,7 +4,6 @@ using JALNOREL.Utility.NoSql;
 using JALNOREL.Wechat.Utility.WeShopDto;
 using Newtonsoft.Json;
 using Senparc.Weixin.MP.CommonAPIs;
-using Senparc.Weixin.MP.Containers;
 using Senparc.Weixin.MP.Entities;
 using System;
 using System.Net.Http;
@@ -82,7 +81,7 @@ namespace JALNOREL.Wechat.Utility
             string accessToken = GetAccessToken(appid, appSecret, redisClientManager, out msg);
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string url = string.Format("https://api.weixin.qq.com/product/brand/get?access_token={0}", accessToken);
+                string url = string.Format(Senparc.Weixin.Config.ApiMpHost + "/product/brand/get?access_token={0}", accessToken);
                 dynamic parameters = new System.Dynamic.ExpandoObject();
                 // The empty ExpandoObject serializes to "{}", so the brand request is sent with an
                 // empty JSON body.
@@ -128,7 +127,7 @@ namespace JALNOREL.Wechat.Utility
             string accessToken = GetAccessToken(appid, appSecret, redisClientManager, out msg);
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string url = string.Format("https://api.weixin.qq.com/product/delivery/get_freight_template?access_token={0}", accessToken);
+                string url = string.Format(Senparc.Weixin.Config.ApiMpHost + "/product/delivery/get_freight_template?access_token={0}", accessToken);
                 dynamic parameters = new System.Dynamic.ExpandoObject();
                 // The freight template request is also sent with an empty "{}" body.
                 var postData = JsonConvert.SerializeObject(parameters);
@@ -167,7 +166,7 @@ namespace JALNOREL.Wechat.Utility
             {
                 // upload_type and resp_type are fixed in the query string, and only img_url is
                 // sent in the body.
-                string httpUrl = "https://api.weixin.qq.com/product/img/upload?access_token=" + accessToken + "&upload_type=1&resp_type=1";
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/img/upload?access_token=" + accessToken + "&upload_type=1&resp_type=1";
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.img_url = img_url;
                 var postData = JsonConvert.SerializeObject(reqParams);
@@ -200,7 +199,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/spu/add?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/spu/add?access_token=" + accessToken;
                 // postData is sent exactly as the caller serialized it. This method adds no fields
                 // and does no validation.
                 string strResult = HttpHelper.HttpPost(httpUrl, postData, "application/json");
@@ -225,7 +224,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/spu/update?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/spu/update?access_token=" + accessToken;
                 // Update reuses the add result DTO, so both responses are read through the same
                 // type.
                 string strResult = HttpHelper.HttpPost(httpUrl, postData, "application/json");
@@ -251,7 +250,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/spu/get?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/spu/get?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.product_id = product_id;
                 // Per the parameter doc, 0 returns the standard data and 1 returns the
@@ -284,7 +283,7 @@ namespace JALNOREL.Wechat.Utility
             {
                 // Listing, delisting and delete all post only product_id and read the response as
                 // the general result DTO.
-                string httpUrl = "https://api.weixin.qq.com/product/spu/listing?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/spu/listing?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.product_id = product_id;
                 var postData = JsonConvert.SerializeObject(reqParams);
@@ -309,7 +308,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/spu/delisting?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/spu/delisting?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.product_id = product_id;
                 var postData = JsonConvert.SerializeObject(reqParams);
@@ -337,7 +336,7 @@ namespace JALNOREL.Wechat.Utility
             {
                 // The summary states that deletion cannot be undone. Nothing here asks for
                 // confirmation before the request is sent.
-                string httpUrl = "https://api.weixin.qq.com/product/spu/del?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/spu/del?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.product_id = product_id;
                 var postData = JsonConvert.SerializeObject(reqParams);
@@ -367,7 +366,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/sku/add?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/sku/add?access_token=" + accessToken;
                 // As with ProductAdd, the caller supplies the complete JSON body for SKU add and
                 // update.
                 string strResult = HttpHelper.HttpPost(httpUrl, postData, "application/json");
@@ -392,7 +391,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/sku/update?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/sku/update?access_token=" + accessToken;
                 string strResult = HttpHelper.HttpPost(httpUrl, postData, "application/json");
                 weShopProductSKUUpdateResult = JsonConvert.DeserializeObject<WeShopProductSKUAddOrUpdateResultDto>(strResult);
                 msg = weShopProductSKUUpdateResult.errmsg;
@@ -416,7 +415,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/sku/del?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/sku/del?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.product_id = product_id;
                 // Both product_id and sku_id are sent. The SKU is identified within its product,
@@ -447,7 +446,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/sku/get?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/sku/get?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 // Only sku_id identifies the SKU here, unlike delete and stock update, which also
                 // send product_id.
@@ -481,7 +480,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/stock/update?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/stock/update?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.product_id = product_id;
                 reqParams.sku_id = sku_id;
@@ -531,7 +530,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/order/get_list?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/order/get_list?access_token=" + accessToken;
                 dynamic reqParams = new System.Dynamic.ExpandoObject();
                 reqParams.start_create_time = start_create_time;
                 reqParams.end_create_time = end_create_time;
@@ -569,7 +568,7 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string httpUrl = "https://api.weixin.qq.com/product/delivery/send?access_token=" + accessToken;
+                string httpUrl = Senparc.Weixin.Config.ApiMpHost + "/product/delivery/send?access_token=" + accessToken;
                 // The whole request DTO is serialized, so its property names become the JSON field
                 // names the delivery API receives.
                 var postData = JsonConvert.SerializeObject(reqDto);

@@ -1,7 +1,6 @@
 using JALNOREL.Wechat.Contract;
 using JALNOREL.Wechat.Contract.PostDto;
 using JALNOREL.Wechat.Utility.Dto;
-using DALROVIK.Utility.Framework.Client.HttpClients;
 
 namespace JALNOREL.Wechat.Client.Clients
 {
@@ -60,41 +59,38 @@ namespace JALNOREL.Wechat.Client.Clients
 
         public AddGoodsResultDto AddGoods(string accessToken, Utility.Dto.RequestDto.AddGoodsDto model)
         {
-            // PostForObject takes one request body; the extra arguments after accessToken fill URI
-            // variables, and the route here has no placeholders for them.
-            var resultDto = HttpClient.PostForObject<AddGoodsResultDto>(Method(nameof(AddGoods)), accessToken, model);
+            // The model is the request body; accessToken fills the route's query placeholder.
+            var resultDto = HttpClient.PostForObject<AddGoodsResultDto>(Method("AddGoods?accessToken={accessToken}"), model, accessToken);
             return resultDto;
         }
 
 
         public OTOCGeneralReturnDto UpdateGoods(string accessToken, Utility.Dto.RequestDto.UpdateGoodsDto model)
         {
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method(nameof(UpdateGoods)), accessToken, model);
+            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("UpdateGoods?accessToken={accessToken}"), model, accessToken);
             return resultDto;
         }
 
 
         public OTOCGeneralReturnDto DeleteGoods(string accessToken, int goodsId)
         {
-            // goodsId goes through the same positional argument slot as the body, so the route
-            // name alone does not say which goods is meant.
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method(nameof(DeleteGoods)), accessToken, goodsId);
+            // No body is posted; goodsId travels in the query beside the token.
+            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("DeleteGoods?accessToken={accessToken}&goodsId={goodsId}"), null, accessToken, goodsId);
             return resultDto;
         }
 
 
         public OTOCGeneralReturnDto ResetAuditGoods(string accessToken, int goodsId, int auditId)
         {
-            // Two ids follow the token; their order must match what the server expects for the
-            // body and variables.
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method(nameof(ResetAuditGoods)), accessToken, goodsId, auditId);
+            // Two ids follow the token in the query; their order must match the placeholders.
+            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("ResetAuditGoods?accessToken={accessToken}&goodsId={goodsId}&auditId={auditId}"), null, accessToken, goodsId, auditId);
             return resultDto;
         }
 
 
         public GoodsAuditResultDto AuditGoods(string accessToken, int goodsId)
         {
-            var resultDto = HttpClient.PostForObject<GoodsAuditResultDto>(Method(nameof(AuditGoods)), accessToken, goodsId);
+            var resultDto = HttpClient.PostForObject<GoodsAuditResultDto>(Method("AuditGoods?accessToken={accessToken}&goodsId={goodsId}"), null, accessToken, goodsId);
             return resultDto;
         }
 
@@ -117,9 +113,9 @@ namespace JALNOREL.Wechat.Client.Clients
         /// <returns></returns>
         public OTOCGeneralReturnDto LiveRoomAddGoods(string accessToken, int roomId, List<int> ids)
         {
-            // roomId and ids follow accessToken in the same argument list, so reordering them
-            // changes what the server receives.
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method(nameof(LiveRoomAddGoods)), accessToken, roomId, ids);
+            // The ids list is the request body; accessToken and roomId fill the query
+            // placeholders, in that order.
+            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("LiveRoomAddGoods?accessToken={accessToken}&roomId={roomId}"), ids, accessToken, roomId);
             return resultDto;
         }
 

@@ -1,7 +1,6 @@
 using JALNOREL.Utility.Domain;
 using JALNOREL.Wechat.Contract.PostDto;
 using JALNOREL.Wechat.Utility.Dto;
-using DALROVIK.Utility.Framework.Client.HttpClients;
 using Senparc.Weixin.TenPay.V3;
 
 namespace JALNOREL.Wechat.Client.Clients

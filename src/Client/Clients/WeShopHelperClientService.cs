@@ -73,7 +73,7 @@ namespace JALNOREL.Wechat.Client.Clients
 
         public WeShopGeneralResultDto ProductDelete(string accessToken, string product_id)
         {
-            return HttpClient.GetForObject<WeShopGeneralResultDto>(Method("ProductDeListing?accessToken={accessToken}&product_id={product_id}"), accessToken, product_id);
+            return HttpClient.GetForObject<WeShopGeneralResultDto>(Method("ProductDelete?accessToken={accessToken}&product_id={product_id}"), accessToken, product_id);
         }
 
         public WeShopProductSKUAddOrUpdateResultDto ProductSKUAdd(string accessToken, string postData)

@@ -1,6 +1,5 @@
 using JALNOREL.Utility.Domain;
 using JALNOREL.Wechat.Contract.PostDto;
-using DALROVIK.Utility.Framework.Client.HttpClients;
 
 namespace JALNOREL.Wechat.Client.Clients
 {

@@ -2,7 +2,6 @@ using JALNOREL.Utility.Domain;
 using JALNOREL.Wechat.Contract;
 using JALNOREL.Wechat.Contract.PostDto;
 using JALNOREL.Wechat.Contract.QueryDto;
-using DALROVIK.Utility.Framework.Client.HttpClients;
 
 namespace JALNOREL.Wechat.Client.Clients
 {

@@ -1,7 +1,6 @@
 using JALNOREL.Utility.Domain;
 using JALNOREL.Wechat.Contract;
 using JALNOREL.Wechat.Contract.PostDto;
-using DALROVIK.Utility.Framework.Client.HttpClients;
 
 namespace JALNOREL.Wechat.Client.Clients
 {

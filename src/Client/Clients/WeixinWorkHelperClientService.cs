@@ -2,7 +2,6 @@ using JALNOREL.Utility.Domain;
 using JALNOREL.Wechat.Contract.PostDto;
 using JALNOREL.Wechat.Contract.QueryDto;
 using JALNOREL.Wechat.Utility.Dto.WeixinWorkDto;
-using DALROVIK.Utility.Framework.Client.HttpClients;
 using Senparc.Weixin.Entities;
 using Senparc.Weixin.Work.AdvancedAPIs.External.ExternalJson;
 using Senparc.Weixin.Work.AdvancedAPIs.MailList;

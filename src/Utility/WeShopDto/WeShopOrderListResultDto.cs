@@ -18,6 +18,33 @@ namespace JALNOREL.Wechat.Utility.WeShopDto
     /// Payment details attached to an order; prepay_id and transaction_id may be empty for unpaid
     /// orders.
     /// </summary>
+    public class WeShopOrder
+    {
+        public string order_id { get; set; }
+        /// <summary>
+        /// 订单状态：1待发货 2待收货 4完成 8售后中 16订单取消 32待付款 64支付中
+        /// </summary>
+        public int status { get; set; }
+        public string create_time { get; set; }
+        public string update_time { get; set; }
+        public Pay_Info pay_info { get; set; }
+        public Delivery_Info delivery_info { get; set; }
+        public Coupon_Info coupon_info { get; set; }
+        public Aftersale_Detail aftersale_detail { get; set; }
+        public Ext_Info ext_info { get; set; }
+    }
+
+    public class Address_Info
+    {
+        public string user_name { get; set; }
+        public string postal_code { get; set; }
+        public string province_name { get; set; }
+        public string city_name { get; set; }
+        public string county_name { get; set; }
+        public string detail_info { get; set; }
+        public string tel_number { get; set; }
+    }
+
     public class Pay_Info
     {
         public string pay_method { get; set; }

@@ -1,5 +1,3 @@
-using JALNOREL.Account.Client.Metadata;
-using JALNOREL.Metadata.Domain;
 namespace JALNOREL.Log.Client {
     /// <summary>
     /// Data is nullable, so callers must handle a missing payload even when the call succeeded.
