@@ -134,7 +134,7 @@ public static class WechatServiceApp
 
     private static IEnumerable<JObject> Search(List<JObject> store, JObject search)
     {
-        var filters = search.Properties().Where(p => p.Value is JValue { Type: not JTokenType.Null } && !p.Name.Equals("Page", IgnoreCase) && !p.Name.Equals("Size", IgnoreCase));
+        var filters = search.Properties().Where(p => p.Value is JValue { Type: not JTokenType.Null } && p.Value.ToString() != "" && !p.Name.Equals("Page", IgnoreCase) && !p.Name.Equals("Size", IgnoreCase));
         return store.Where(record => filters.All(filter =>
             record.Properties().FirstOrDefault(p => p.Name.Equals(filter.Name, IgnoreCase)) is { } field
                 ? field.Value.ToString() == filter.Value.ToString()
