@@ -48,7 +48,7 @@ public static class WechatServiceApp
             }
             var body = await new StreamReader(context.Request.Body).ReadToEndAsync();
             var posted = string.IsNullOrWhiteSpace(body) ? null : JToken.Parse(body);
-            var input = posted as JObject ?? new JObject();
+            var input = (JObject)(posted as JObject)?.DeepClone() ?? new JObject();
             foreach (var (key, value) in context.Request.Query)
             {
                 input[key] = value.ToString();
