@@ -71,6 +71,17 @@ public static class WeixinApiApp
                         body["status"] = 0;
                         skus[nextId] = body;
                         return Reply(0, "ok", new JObject { ["data"] = new JObject { ["sku_id"] = nextId, ["create_time"] = now } });
+                    case "order/get_list":
+                        return OrderList(orders, body);
+                    case "delivery/send":
+                        var order = orders.FirstOrDefault(o => (string)o["order_id"] == (string)body["order_id"]);
+                        if (order == null || (int)order["status"] != 1)
+                        {
+                            return Reply(9401020, "order not found or not awaiting shipment");
+                        }
+                        order["status"] = 2;
+                        order["update_time"] = now;
+                        return Reply(0, "ok");
                 }
                 var found = route.StartsWith("sku/") || route == "stock/update" ? sku : product;
                 if (found == null || route.StartsWith("sku/") && route != "sku/get" && (long?)sku["product_id"] != (long?)product?["product_id"])
@@ -103,17 +114,6 @@ public static class WeixinApiApp
                         return Reply(0, "ok");
                     case "stock/update":
                         found["stock_num"] = (int)body["stock_num"] + ((int)body["type"] == 1 ? (int)found["stock_num"] : 0);
-                        return Reply(0, "ok");
-                    case "order/get_list":
-                        return OrderList(orders, body);
-                    case "delivery/send":
-                        var order = orders.FirstOrDefault(o => (string)o["order_id"] == (string)body["order_id"]);
-                        if (order == null || (int)order["status"] != 1)
-                        {
-                            return Reply(9401020, "order not found or not awaiting shipment");
-                        }
-                        order["status"] = 2;
-                        order["update_time"] = now;
                         return Reply(0, "ok");
                 }
                 return Results.NotFound();
