@@ -102,16 +102,13 @@ public static class WechatServiceApp
         if (index < 0)
         {
             id = store.Count == 0 ? 1 : store.Max(r => (int)r["Id"]) + 1;
-        }
-        record["Id"] = id;
-        if (index < 0)
-        {
             store.Add(record);
         }
         else
         {
             store[index] = record;
         }
+        record["Id"] = id;
         return id;
     }
 
