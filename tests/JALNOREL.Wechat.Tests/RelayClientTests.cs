@@ -3,6 +3,8 @@ using JALNOREL.Wechat.Contract;
 using JALNOREL.Wechat.Contract.PostDto;
 using JALNOREL.Wechat.Contract.QueryDto;
 using JALNOREL.Wechat.Utility.Dto.RequestDto;
+using JALNOREL.Wechat.Utility.Dto.WeixinWorkDto;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace JALNOREL.Wechat.Tests;
@@ -116,6 +118,10 @@ public class RelayClientTests
         Assert.Contains("TemplateId=T-1", client.GetOATemplateDetail(new WeixinWorkOATemplateDetailSearchDto { TemplateId = "T-1" }).Data.errmsg);
         Assert.Equal(0, client.GetOAApprovalInfo(new WeixinWorkOAApprovalInfoSearchDto { CorpId = "c" }).Data.errcode);
         Assert.Contains("SpNumber=2026", client.GetOAApprovalDetail(new WeixinWorkOAApprovalDetailSearchDto { SpNumber = "2026" }).Data.errmsg);
+        var contact = JsonConvert.DeserializeObject<OAApprovalDetailResultDto>(
+            """{"info":{"apply_data":{"contents":[{"control":"Contact","value":{"members":[{"userid":"u-1","name":"张三"}],"departments":[{"openapi_id":"2","name":"销售部"}]}}]}}}""")
+            .info.apply_data.contents[0].value;
+        Assert.Equal(("u-1", "2"), (contact.members[0].userid, contact.departments[0].openapi_id));
         Assert.True(client.GetDepartmentList(new WeixinWorkAddressBookDepartmentSearchDto()).OperationStatus);
         Assert.True(client.GetDepartmentMember(new WeixinWorkAddressBookDeptMemberSearchDto()).OperationStatus);
         Assert.True(client.GetMemberIdList(new WeixinWorkAddressBookDeptMemberIdListSearchDto()).OperationStatus);

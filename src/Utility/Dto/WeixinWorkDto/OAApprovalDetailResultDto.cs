@@ -138,7 +138,7 @@ namespace JALNOREL.Wechat.Utility.Dto.WeixinWorkDto
         /// <summary>
         /// Member identity as the reply gives it; name is for display.
         /// </summary>
-        public string openapi_id { get; set; }
+        public string userid { get; set; }
         public string name { get; set; }
     }
 
@@ -150,7 +150,7 @@ namespace JALNOREL.Wechat.Utility.Dto.WeixinWorkDto
         /// <summary>
         /// Kept as text as the reply sends it.
         /// </summary>
-        public string userid { get; set; }
+        public string openapi_id { get; set; }
         public string name { get; set; }
     }
 
