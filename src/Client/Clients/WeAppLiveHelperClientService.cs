@@ -60,38 +60,33 @@ namespace JALNOREL.Wechat.Client.Clients
         public AddGoodsResultDto AddGoods(string accessToken, Utility.Dto.RequestDto.AddGoodsDto model)
         {
             // The model is the request body; accessToken fills the route's query placeholder.
-            var resultDto = HttpClient.PostForObject<AddGoodsResultDto>(Method("AddGoods?accessToken={accessToken}"), model, accessToken);
-            return resultDto;
+            return HttpClient.PostForObject<AddGoodsResultDto>(Method("AddGoods?accessToken={accessToken}"), model, accessToken);
         }
 
 
         public OTOCGeneralReturnDto UpdateGoods(string accessToken, Utility.Dto.RequestDto.UpdateGoodsDto model)
         {
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("UpdateGoods?accessToken={accessToken}"), model, accessToken);
-            return resultDto;
+            return HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("UpdateGoods?accessToken={accessToken}"), model, accessToken);
         }
 
 
         public OTOCGeneralReturnDto DeleteGoods(string accessToken, int goodsId)
         {
             // No body is posted; goodsId travels in the query beside the token.
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("DeleteGoods?accessToken={accessToken}&goodsId={goodsId}"), null, accessToken, goodsId);
-            return resultDto;
+            return HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("DeleteGoods?accessToken={accessToken}&goodsId={goodsId}"), null, accessToken, goodsId);
         }
 
 
         public OTOCGeneralReturnDto ResetAuditGoods(string accessToken, int goodsId, int auditId)
         {
             // Two ids follow the token in the query; their order must match the placeholders.
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("ResetAuditGoods?accessToken={accessToken}&goodsId={goodsId}&auditId={auditId}"), null, accessToken, goodsId, auditId);
-            return resultDto;
+            return HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("ResetAuditGoods?accessToken={accessToken}&goodsId={goodsId}&auditId={auditId}"), null, accessToken, goodsId, auditId);
         }
 
 
         public GoodsAuditResultDto AuditGoods(string accessToken, int goodsId)
         {
-            var resultDto = HttpClient.PostForObject<GoodsAuditResultDto>(Method("AuditGoods?accessToken={accessToken}&goodsId={goodsId}"), null, accessToken, goodsId);
-            return resultDto;
+            return HttpClient.PostForObject<GoodsAuditResultDto>(Method("AuditGoods?accessToken={accessToken}&goodsId={goodsId}"), null, accessToken, goodsId);
         }
 
 
@@ -99,8 +94,7 @@ namespace JALNOREL.Wechat.Client.Clients
         {
             // status filters the goods list; offset and limit page it, in that order in the
             // template and the arguments.
-            var resultDto = HttpClient.GetForObject<GetGoodsListResultDto>(Method("GetGoodsList?accessToken={accessToken}&offset={offset}&limit={limit}&status={status}"), accessToken, offset, limit, status);
-            return resultDto;
+            return HttpClient.GetForObject<GetGoodsListResultDto>(Method("GetGoodsList?accessToken={accessToken}&offset={offset}&limit={limit}&status={status}"), accessToken, offset, limit, status);
         }
 
 
@@ -115,8 +109,7 @@ namespace JALNOREL.Wechat.Client.Clients
         {
             // The ids list is the request body; accessToken and roomId fill the query
             // placeholders, in that order.
-            var resultDto = HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("LiveRoomAddGoods?accessToken={accessToken}&roomId={roomId}"), ids, accessToken, roomId);
-            return resultDto;
+            return HttpClient.PostForObject<OTOCGeneralReturnDto>(Method("LiveRoomAddGoods?accessToken={accessToken}&roomId={roomId}"), ids, accessToken, roomId);
         }
 
 
@@ -132,8 +125,7 @@ namespace JALNOREL.Wechat.Client.Clients
         {
             // start and limit page the replay list for one room; the template order and argument
             // order must stay aligned.
-            var resultDto = HttpClient.GetForObject<WeAppLiveRoomReplayResultDto>(Method("GetLiveRoomsReplay?accessToken={accessToken}&room_id={room_id}&start={start}&limit={limit}"), accessToken, room_id, start, limit);
-            return resultDto;
+            return HttpClient.GetForObject<WeAppLiveRoomReplayResultDto>(Method("GetLiveRoomsReplay?accessToken={accessToken}&room_id={room_id}&start={start}&limit={limit}"), accessToken, room_id, start, limit);
         }
 
 
@@ -148,8 +140,7 @@ namespace JALNOREL.Wechat.Client.Clients
         {
             // role defaults to 2, which the summary above names as the live room administrator
             // role.
-            var resultDto = HttpClient.GetForObject<GetRoleListResultDto>(Method("GetRoleList?accessToken={accessToken}&offset={offset}&limit={limit}&role={role}"), accessToken, offset, limit, role);
-            return resultDto;
+            return HttpClient.GetForObject<GetRoleListResultDto>(Method("GetRoleList?accessToken={accessToken}&offset={offset}&limit={limit}&role={role}"), accessToken, offset, limit, role);
         }
     }
 }
