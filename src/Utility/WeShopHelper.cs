@@ -18,8 +18,8 @@ namespace JALNOREL.Wechat.Utility
         {
             // The token is cached per appid under "WeShopAccessToken:" + appid, so every helper
             // that calls this for the same appid shares one token until the cache entry expires.
-            var jsConfig = redisClientManager.Get("WeShopAccessToken:" + appid);
-            if (string.IsNullOrEmpty(jsConfig))
+            var accessToken = redisClientManager.Get("WeShopAccessToken:" + appid);
+            if (string.IsNullOrEmpty(accessToken))
             {
                 // This runs only on a cache miss. A new token is requested from WeChat only when
                 // Redis has no entry, or the entry is empty.
@@ -31,9 +31,9 @@ namespace JALNOREL.Wechat.Utility
                     // The cache lifetime of 110 minutes is shorter than the two hours a WeChat
                     // access token stays valid. The 10-minute margin means a cached token is
                     // replaced before WeChat stops accepting it.
-                    jsConfig = accessTokenResult.access_token;
+                    accessToken = accessTokenResult.access_token;
                     //设置缓存
-                    redisClientManager.Set("WeShopAccessToken:" + appid, jsConfig, TimeSpan.FromMinutes(110));
+                    redisClientManager.Set("WeShopAccessToken:" + appid, accessToken, TimeSpan.FromMinutes(110));
                 }
                 else
                 {
@@ -47,7 +47,7 @@ namespace JALNOREL.Wechat.Utility
             // cleared in both cases, so an empty msg together with a non-empty token means
             // success.
             msg = "";
-            return jsConfig;
+            return accessToken;
         }
 
 
@@ -68,12 +68,12 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             // The raw JSON response is cached rather than the DTO, and it is deserialized again on
             // every cache hit.
-            var jsConfig = redisClientManager.Get("WeShopBrand:" + appid);
-            if (!string.IsNullOrEmpty(jsConfig)) 
+            var cachedResult = redisClientManager.Get("WeShopBrand:" + appid);
+            if (!string.IsNullOrEmpty(cachedResult)) 
             {
                 // On a cache hit msg stays empty and no request is sent. A cached result is
                 // therefore always one that had errcode 0 when it was stored.
-                return jsConfig.ToObject<WeShopBrandResultDto>() ;
+                return cachedResult.ToObject<WeShopBrandResultDto>() ;
             }
 
             // When the token cannot be obtained, msg carries the token error and the empty default
@@ -118,10 +118,10 @@ namespace JALNOREL.Wechat.Utility
             msg = "";
             // This uses the same cache-then-fetch pattern as GetBrandList, under its own key
             // "WeShopFreightTemplate:" + appid. 1430 minutes is 23 hours 50 minutes.
-            var jsConfig = redisClientManager.Get("WeShopFreightTemplate:" + appid);
-            if (!string.IsNullOrEmpty(jsConfig))
+            var cachedResult = redisClientManager.Get("WeShopFreightTemplate:" + appid);
+            if (!string.IsNullOrEmpty(cachedResult))
             {
-                return jsConfig.ToObject<WeShopFreightTemplateResultDto>();
+                return cachedResult.ToObject<WeShopFreightTemplateResultDto>();
             }
 
             string accessToken = GetAccessToken(appid, appSecret, redisClientManager, out msg);
