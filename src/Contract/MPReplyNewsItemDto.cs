@@ -1,5 +1,4 @@
 using JALNOREL.Wechat.Contract;
-using JALNOREL.Wechat.Contract;
 using JALNOREL.Utility.Domain;
 namespace JALNOREL.Wechat.Contract
 {

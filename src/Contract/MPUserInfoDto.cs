@@ -1,6 +1,5 @@
 using JALNOREL.Wechat.Contract;
 using System;
-using JALNOREL.Wechat.Contract;
 using JALNOREL.Utility.Domain;
 namespace JALNOREL.Wechat.Contract
 {
