@@ -42,13 +42,13 @@ namespace JALNOREL.Wechat.Client.Clients
         /// <summary>
         /// 处理接收普通用户,客服消息及事件推送信息
         /// </summary>
-        /// <param name="pran"></param>
+        /// <param name="pars"></param>
         /// <returns></returns>
-        public EntityDto<object> ReceiveMPWechatMsg(PostModelDto pran)
+        public EntityDto<object> ReceiveMPWechatMsg(PostModelDto pars)
         {
             // Posts the received message model and returns an EntityDto<object>, because the reply
             // payload's shape varies with the message type.
-            return HttpClient.PostForObject<EntityDto<object>>(Method("ReceiveMPWechatMsg"), pran);
+            return HttpClient.PostForObject<EntityDto<object>>(Method("ReceiveMPWechatMsg"), pars);
         }
     }
 }
