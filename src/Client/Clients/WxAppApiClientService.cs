@@ -70,7 +70,7 @@ namespace JALNOREL.Wechat.Client.Clients
             }
             // The topic string must match the subscriber's name exactly. Publishing happens only
             // after validation has passed.
-            capPublisher.Publish("JALNOREL.Wechat.UploadShippingInfo", pars);
+            capPublisher.Publish(Utility.MCConst.CapQueueName_UploadShippingInfo, pars);
         }
     }
 }
